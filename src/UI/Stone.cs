@@ -1,0 +1,11 @@
+namespace gui_wpf.UI
+{
+    /// <summary>
+    /// The stone color of a played move.
+    /// </summary>
+    public enum Stone
+    {
+        Black,
+        White
+    }
+}
